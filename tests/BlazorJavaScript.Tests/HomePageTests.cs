@@ -6,9 +6,9 @@ namespace BlazorJavaScript.Tests
 {
     public class HomePageTests : BunitContext
     {
-        private static string ColorOf(IRenderedComponent<Home> page, string iso)
+        private static AngleSharp.Dom.IElement Region(IRenderedComponent<Home> page, string iso)
         {
-            return page.FindAll("li").Single(n => n.TextContent.StartsWith(iso + " ")).GetAttribute("style");
+            return page.FindAll("li").Single(n => n.TextContent.StartsWith(iso + " "));
         }
 
         [Fact]
@@ -27,18 +27,18 @@ namespace BlazorJavaScript.Tests
         {
             var page = Render<Home>();
 
-            page.FindAll("li").Single(n => n.TextContent == "FR France").Click();
+            Region(page, "FR").Click();
 
-            Assert.Contains(Home.SelectedColor, ColorOf(page, "FR"));
-            Assert.Contains(Home.DefaultColor, ColorOf(page, "DE"));
+            Assert.Contains(Home.SelectedColor, Region(page, "FR").GetAttribute("style"));
+            Assert.Contains(Home.DefaultColor, Region(page, "DE").GetAttribute("style"));
         }
 
         [Fact]
         public void ResetBringsTheDefaultColorBack()
         {
             var page = Render<Home>();
-            page.FindAll("li").Single(n => n.TextContent == "FR France").Click();
-            page.FindAll("li").Single(n => n.TextContent == "DE Germany").Click();
+            Region(page, "FR").Click();
+            Region(page, "DE").Click();
 
             page.Find("button").Click();
 
